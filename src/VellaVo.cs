@@ -9,6 +9,7 @@ using System.Xml.XPath;
 using SelloCFDI;
 using Log.Service.Contract.Constants;
 using Log.Service.Manager;
+using VellaVo.WebService;
 
 
 namespace VellaVo
