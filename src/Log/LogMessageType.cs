@@ -1,0 +1,11 @@
+namespace Log.Service.Contract.Constants
+{
+    /// <summary>
+    /// The kind of message that LogManager writes.
+    /// </summary>
+    public enum LogMessageType
+    {
+        Debug,
+        Error
+    }
+}
