@@ -42,7 +42,8 @@ namespace VellaVo.Tests
 
         private static XElement Timbre(string ruta)
         {
-            XElement timbre = XDocument.Load(ruta).Root.Element(XName.Get("Complemento", XDocument.Load(ruta).Root.Name.NamespaceName)).Element(nsTimbre + "TimbreFiscalDigital");
+            XElement raiz = XDocument.Load(ruta).Root;
+            XElement timbre = raiz.Element(raiz.Name.Namespace + "Complemento").Element(nsTimbre + "TimbreFiscalDigital");
             Assert.NotEqual("", (string)timbre.Attribute("UUID"));
             return timbre;
         }

@@ -134,7 +134,8 @@ namespace FirmaSAT
             List<string> valores = new List<string>();
             foreach (XmlNode nodo in doc.SelectNodes("//@*"))
             {
-                if (nodo.Prefix == "xmlns" || nodo.Name == "xmlns" || Array.IndexOf(mAtributosSello, nodo.Name) >= 0)
+                // The attribute axis holds no namespace declarations.
+                if (Array.IndexOf(mAtributosSello, nodo.Name) >= 0)
                     continue;
                 if (nodo.LocalName == "schemaLocation" && nodo.NamespaceURI == "http://www.w3.org/2001/XMLSchema-instance")
                     continue;
