@@ -516,7 +516,7 @@ namespace VellaVo
                     listaSolicitudCancelacion[0].CFDI_UUID = mUuid;
                     listaSolicitudCancelacion[0].RFCReceptor = rfcclient;
                     listaSolicitudCancelacion[0].RFCEmisor = mRfc;
-                    listaSolicitudCancelacion[0].MontoTotal = Convert.ToDecimal(monto);
+                    listaSolicitudCancelacion[0].MontoTotal = Convert.ToDecimal(monto, System.Globalization.CultureInfo.InvariantCulture);
                     listaSolicitudCancelacion[0].Motivo = mMotivoCancelacion;
                     listaSolicitudCancelacion[0].FolioSustitucion = mUuidSustitucion;
                     // "0" only when no retention marker was found, and "1" otherwise.

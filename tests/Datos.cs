@@ -45,15 +45,18 @@ namespace VellaVo.Tests
         }
 
         /// <summary>
-        /// Runs mono Ejemplo.exe "cadena" [metodo] and returns Ack, CodigoError and DescripcionError.
+        /// Runs mono Ejemplo.exe "cadena" [metodo], in the culture cultura when one is given, and
+        /// returns Ack, CodigoError and DescripcionError.
         /// </summary>
-        public static string[] Ejecutar(string cadena, string metodo = "")
+        public static string[] Ejecutar(string cadena, string metodo = "", string cultura = null)
         {
             ProcessStartInfo inicio = new ProcessStartInfo("mono", "Ejemplo.exe \"" + cadena + "\" " + metodo);
             inicio.WorkingDirectory = Carpeta;
             inicio.UseShellExecute = false;
             inicio.RedirectStandardOutput = true;
             inicio.EnvironmentVariables["MONO_IOMAP"] = "all";
+            if (cultura != null)
+                inicio.EnvironmentVariables["LC_ALL"] = cultura;
             string salida;
             using (Process proceso = Process.Start(inicio))
             {

@@ -162,10 +162,12 @@ namespace VellaVo.Tests
             string uuid = Guid.NewGuid().ToString();
             Datos.Ejecutar(Cancelacion(uuid));
 
-            string[] r = Datos.Ejecutar(Cancelacion(uuid) + "|Cuenta=principal");
+            // The Total of the CFDI, 116.00, is read the same in a culture whose decimal mark is ",".
+            string[] r = Datos.Ejecutar(Cancelacion(uuid) + "|Cuenta=principal", "", "es_ES.UTF-8");
 
             Assert.Contains("<EstadoDocumento>Cancelado</EstadoDocumento>", r[0]);
             Assert.Contains("<RFCReceptor>XAXX010101000</RFCReceptor>", r[0]);
+            Assert.Contains("<Total>116,00</Total>", r[0]);
             Assert.Equal(uuid, XDocument.Load(Path.Combine(mCarpeta, "acuse.xml")).Root.Element("Folios").Element("UUID").Value);
         }
 
