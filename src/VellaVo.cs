@@ -243,10 +243,6 @@ namespace VellaVo
                             // XMLFINAL is the same path as FileXMLOut, so the stamped answer
                             // replaces the signed file on disk.
                             Modulo.ConstruirArchivoTexto(XMLFINAL, mack, ref mDescripcionError);
-                            if (mCFDSDK)
-                                mack = mack;
-                            else
-                                mack = mack;
                         }
                     }
                     else
@@ -404,10 +400,6 @@ namespace VellaVo
                 {
                     mack = Ack;
                     Modulo.ConstruirArchivoTexto(XMLFINAL, mack, ref mDescripcionError);
-                    if (mCFDSDK)
-                        mack = mack;
-                    else
-                        mack = mack;
             }
             }
             catch (Exception exc)
@@ -901,10 +893,6 @@ namespace VellaVo
                     // The stamped answer is saved together with the addenda file, over the path it
                     // was read from.
                     Modulo.GuardarCFDIConAddenda(XMLFINAL, mRutaArchivoAddenda, mack, ref mDescripcionError);
-                    if (mCFDSDK)
-                        mack = mack;
-                    else
-                        mack = mack;
                 }
             }
             catch (Exception exc)
