@@ -284,19 +284,19 @@ namespace VellaVo
                 // Only a match after the first character counts, and -1 means not found. A match
                 // switches to the retention XSLT and to the capitalised Sello and Cert attributes.
                 int indexRetencion = xmlOriginal.IndexOf("retenciones:Retenciones");
-                string nodoFactura = "";
+                string nodoSello = "";
                 string nodoCertificado = "";
                 //Verificar si es retención
                 if (indexRetencion > 0)
                 {
                     XsltPath = System.Windows.Forms.Application.StartupPath + "\\XSLT\\retenciones.xslt";
-                    nodoFactura = "//@Sello";
+                    nodoSello = "//@Sello";
                     nodoCertificado = "//@Cert";
                 }
                 else
                 {
                     XsltPath = System.Windows.Forms.Application.StartupPath + "\\XSLT\\cadenaoriginal_3_2.xslt";
-                    nodoFactura = "//@sello";
+                    nodoSello = "//@sello";
                     nodoCertificado = "//@certificado";
                 }
                 
@@ -325,7 +325,7 @@ namespace VellaVo
                     manager.AddNamespace("cfdi", "http://www.sat.gob.mx/cfd/3");
 
                     // Get the Sello attribute
-                    var selloAttr = nav.Select(nodoFactura, manager);
+                    var selloAttr = nav.Select(nodoSello, manager);
                     foreach (XPathNavigator node in selloAttr)
                     {
                         node.SetValue(timbre);
